@@ -1,0 +1,7 @@
+namespace MaximumElement
+{
+    public sealed partial class OneBasedArray
+    {
+        private readonly int[] NullBasedArray;
+    }
+}
