@@ -2,6 +2,6 @@ namespace MaximumElement
 {
     public sealed partial class OneBasedArray
     {
-        private readonly int[] NullBasedArray;
+        private readonly int[] ZeroBasedArray;
     }
 }

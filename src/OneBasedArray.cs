@@ -15,12 +15,12 @@ namespace MaximumElement
         /// Backing store is always five elements; Clone and both comparisons hard-code that length,
         /// so changing the size here means changing them too.
         /// </summary>
-        public OneBasedArray() => NullBasedArray = new int[5];
+        public OneBasedArray() => ZeroBasedArray = new int[5];
 
         public OneBasedArray Clone()
         {
             var Cloned = new OneBasedArray();
-            Array.Copy(NullBasedArray, Cloned.NullBasedArray, 5);
+            Array.Copy(ZeroBasedArray, Cloned.ZeroBasedArray, 5);
             return Cloned;
         }
 
@@ -31,14 +31,14 @@ namespace MaximumElement
         {
             // Positions run one to five: index 1 maps to element 0, and 0 or 6 throws
             // IndexOutOfRangeException.
-            get => NullBasedArray[param - 1];
-            set => NullBasedArray[param - 1] = value;
+            get => ZeroBasedArray[param - 1];
+            set => ZeroBasedArray[param - 1] = value;
         }
 
 
 
-        public IEnumerator GetEnumerator() => NullBasedArray.GetEnumerator();
-        IEnumerator<int> IEnumerable<int>.GetEnumerator() => ((IEnumerable<int>)NullBasedArray).GetEnumerator();
+        public IEnumerator GetEnumerator() => ZeroBasedArray.GetEnumerator();
+        IEnumerator<int> IEnumerable<int>.GetEnumerator() => ((IEnumerable<int>)ZeroBasedArray).GetEnumerator();
 
         /// <summary>
         /// Declared as ordinary static methods, so == and != on instances still compare references;
@@ -46,12 +46,12 @@ namespace MaximumElement
         /// </summary>
         public static bool op_Equality(OneBasedArray a, OneBasedArray b)
         {
-            for (var i = 0; i < 5; i++) if (a.NullBasedArray[i] != b.NullBasedArray[i]) return false;
+            for (var i = 0; i < 5; i++) if (a.ZeroBasedArray[i] != b.ZeroBasedArray[i]) return false;
             return true;
         }
         public static bool op_Inequality(OneBasedArray a, OneBasedArray b)
         {
-            for (var i = 0; i < 5; i++) if (a.NullBasedArray[i] != b.NullBasedArray[i]) return true;
+            for (var i = 0; i < 5; i++) if (a.ZeroBasedArray[i] != b.ZeroBasedArray[i]) return true;
             return false;
         }
     }
