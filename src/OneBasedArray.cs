@@ -27,12 +27,12 @@ namespace MaximumElement
 
 
         [IndexerName("index")]
-        internal int this[int param]
+        internal int this[int position]
         {
             // Positions run one to five: index 1 maps to element 0, and 0 or 6 throws
             // IndexOutOfRangeException.
-            get => ZeroBasedArray[param - 1];
-            set => ZeroBasedArray[param - 1] = value;
+            get => ZeroBasedArray[position - 1];
+            set => ZeroBasedArray[position - 1] = value;
         }
 
 
