@@ -1,9 +1,6 @@
 using System;
 using System.Collections;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Numerics;
-using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 
 
